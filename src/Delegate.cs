@@ -5,5 +5,5 @@ namespace SoftRepairTool
 	/// </summary>
 	public delegate void TOutInfo(string Info);
 	public delegate void TComplete();
-	public delegate void TShowPercent(int Precent);
+	public delegate void TShowPercent(int Percent);
 }
