@@ -13,8 +13,7 @@ namespace SoftRepairTool.Utils
 		// calling the serializer.
 		if (string.IsNullOrEmpty(sJsonString))
 		{
-			T eData = default(T);
-			return  eData;
+			return default(T);
 		}
 		else
 		{
@@ -34,8 +33,7 @@ namespace SoftRepairTool.Utils
 		// all zeros.
 		sMemoryStream.Position = 0;
 		sMemoryStream.Read(bJsonStringByte, 0, (int)sMemoryStream.Length);
-        string	sJsonString = Encoding.UTF8.GetString(bJsonStringByte);
-		return  sJsonString;
+		return Encoding.UTF8.GetString(bJsonStringByte);
 	}
 
 
